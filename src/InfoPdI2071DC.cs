@@ -121,7 +121,7 @@ namespace ZALVINIA.BELTETRA.ServizioCS {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-            internal string Mittente {
+        internal string Mittente {
             get {
                 return this.MittenteField;
             }
